@@ -1,0 +1,10 @@
+namespace Shared.Battle.Common {
+	public enum TriggerSummonOwnershipFlag : byte {
+		/// <summary>
+		/// Ignore is 0, so a zero-initialized field disables this check.
+		/// </summary>
+		Ignore,
+		FirstIsOwner,
+		SecondIsOwner
+	}
+}

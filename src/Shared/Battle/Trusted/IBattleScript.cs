@@ -1,0 +1,8 @@
+namespace Shared.Battle.Trusted {
+	public interface IBattleScript {
+		/// <summary>
+		/// IPVEBattleScript extends this with a results storage.
+		/// </summary>
+		BattleTopology Topology { get; }
+	}
+}

@@ -1,0 +1,8 @@
+namespace Shared.Battle.Trusted {
+	using Shared.Battle.PVE;
+
+
+	public interface IPVEBattleScript : IBattleScript {
+		PVEResultsStorage ResultsStorage { get; }
+	}
+}

@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+
+namespace Shared.Battle.Trusted
+{
+  public interface ITrustedUnitParamsProvider
+  {
+    /// <summary>
+    /// Handed to IUnitLogicSet.AddUnitParamsFromProvider.
+    /// </summary>
+    IEnumerable<IUnitParameter> Parameters();
+  }
+}
