@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using BattleTopology;
+using Shared.Battle.BattleTopology;
 
 using Shared.Pool;
 

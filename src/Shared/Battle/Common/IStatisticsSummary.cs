@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-using BattleTopology;
+using Shared.Battle.BattleTopology;
 
 using Shared.Meta;
 

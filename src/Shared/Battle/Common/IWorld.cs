@@ -7,7 +7,7 @@ namespace Shared.Battle.Common {
 	/// </summary>
 	public interface IWorld : IWorldView {
 		IRandomShared Random { get; }
-		BattleTopology Topology { get; }
+		BattleTopology.BattleTopology Topology { get; }
 		IObjectSelector<IUnit> BaseSelector { get; }
 		IStatisticsSummary StatSummary { get; }
 		IGeometryManager GeometryManager { get; }

@@ -3,6 +3,6 @@ namespace Shared.Battle.Trusted {
 		/// <summary>
 		/// IPVEBattleScript extends this with a results storage.
 		/// </summary>
-		BattleTopology Topology { get; }
+		BattleTopology.BattleTopology Topology { get; }
 	}
 }

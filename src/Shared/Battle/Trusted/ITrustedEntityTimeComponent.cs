@@ -1,3 +1,4 @@
+using System;
 using Shared.Battle.Common;
 
 namespace Shared.Battle.Trusted

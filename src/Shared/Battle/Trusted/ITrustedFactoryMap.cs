@@ -1,3 +1,4 @@
+using System;
 using Shared.Battle.Common;
 using Shared.Battle.Common.Commands;
 using Shared.Battle.Common.EntityDomain;

@@ -1,0 +1,6 @@
+namespace FSL
+{
+    public interface IValue
+    {
+    }
+}

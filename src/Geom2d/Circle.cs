@@ -1,0 +1,6 @@
+namespace Geom2d
+{
+    public class Circle
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Geom3d
+{
+    public class Vector3
+    {
+    }
+}

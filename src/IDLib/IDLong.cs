@@ -1,0 +1,6 @@
+namespace IDLib
+{
+    public interface IDLong<T>
+    {
+    }
+}

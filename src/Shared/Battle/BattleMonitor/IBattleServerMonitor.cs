@@ -1,0 +1,6 @@
+namespace Shared.Battle.BattleMonitor
+{
+    public interface IBattleServerMonitor
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shared.Battle.BattleTopology
+{
+    public class BattleTopology
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Shared.Battle.Common
+{
+    public enum AlgorithmsType
+    {
+        Abilities,
+    }
+}

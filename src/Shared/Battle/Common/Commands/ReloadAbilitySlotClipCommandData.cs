@@ -1,0 +1,3 @@
+namespace Shared.Battle.Common.Commands {
+	public class ReloadAbilitySlotClipCommandData { }
+}

@@ -1,0 +1,6 @@
+namespace Shared.Battle.Common.Debug
+{
+    public class AbstractCheatCode
+    {
+    }
+}

@@ -1,0 +1,3 @@
+namespace Shared.Battle.Common.EntityDomain {
+	public class FDispatch { }
+}

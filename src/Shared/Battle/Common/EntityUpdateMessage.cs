@@ -1,0 +1,9 @@
+namespace Shared.Battle.Common
+{
+    public class EntityUpdateMessage
+    {
+        public enum UpdateMode
+        {
+        }
+    }
+}

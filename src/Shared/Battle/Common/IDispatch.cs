@@ -1,0 +1,6 @@
+namespace Shared.Battle.Common
+{
+    public interface IDispatch
+    {
+    }
+}

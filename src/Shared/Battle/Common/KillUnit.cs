@@ -1,0 +1,9 @@
+namespace Shared.Battle.Common
+{
+    public class KillUnit
+    {
+        public class SerialKill
+        {
+        }
+    }
+}

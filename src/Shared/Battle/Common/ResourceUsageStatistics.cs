@@ -1,0 +1,9 @@
+namespace Shared.Battle.Common
+{
+    public class ResourceUsageStatistics
+    {
+        public interface IDescriptionsProvider
+        {
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shared.Battle.Common.Scenario.Instruction
+{
+    public class PVEObjectFactoryBase
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Shared.Battle.Common
+{
+    public class SlotActionSetSData
+    {
+        public class SlotInfo
+        {
+        }
+    }
+}

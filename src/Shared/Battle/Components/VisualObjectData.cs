@@ -1,0 +1,3 @@
+namespace Shared.Battle.Components {
+	public class VisualObjectData { }
+}

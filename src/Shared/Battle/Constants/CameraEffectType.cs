@@ -1,0 +1,6 @@
+namespace Shared.Battle.Constants
+{
+    public class CameraEffectType
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shared.Battle
+{
+	public interface IActiveRunes
+	{
+	}
+}

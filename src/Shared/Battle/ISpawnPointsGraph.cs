@@ -1,0 +1,7 @@
+namespace Shared.Battle
+{
+	public interface ISpawnPointsGraph
+	{
+		ArrayEnumerable<ISpawnPointsDependencyPair> DependencyGraph { get; }
+	}
+}

@@ -1,0 +1,7 @@
+namespace Shared.Battle
+{
+	public enum MapObjectType
+	{
+		WayPoint,
+	}
+}

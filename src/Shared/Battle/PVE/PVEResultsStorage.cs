@@ -1,0 +1,6 @@
+namespace Shared.Battle.PVE
+{
+    public class PVEResultsStorage
+    {
+    }
+}

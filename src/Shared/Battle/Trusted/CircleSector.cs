@@ -1,0 +1,6 @@
+namespace Shared.Battle.Trusted
+{
+    public class CircleSector
+    {
+    }
+}

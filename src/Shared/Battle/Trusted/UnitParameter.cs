@@ -1,0 +1,9 @@
+namespace Shared.Battle.Trusted
+{
+    public class UnitParameter<T>
+    {
+        public class ImpactValue
+        {
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shared.Battle
+{
+	public class UnitClassValue
+	{
+	}
+}

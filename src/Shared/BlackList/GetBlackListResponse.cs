@@ -1,0 +1,6 @@
+namespace Shared.BlackList
+{
+    public class GetBlackListResponse
+    {
+    }
+}

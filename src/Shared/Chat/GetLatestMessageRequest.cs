@@ -1,0 +1,6 @@
+namespace Shared.Chat
+{
+    public class GetLatestMessageRequest
+    {
+    }
+}

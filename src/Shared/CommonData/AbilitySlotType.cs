@@ -1,0 +1,6 @@
+namespace Shared.CommonData
+{
+    public class AbilitySlotType
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shared.CommonData.Plt
+{
+    public interface IItemsDescriptions
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shared.Constants
+{
+    public class AnchorType
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shared.HandlerProtocol
+{
+    public class HandlerResponse
+    {
+    }
+}

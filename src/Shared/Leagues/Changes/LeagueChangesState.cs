@@ -1,0 +1,6 @@
+namespace Shared.Leagues.Changes
+{
+    public class LeagueChangesState
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shared.Leagues
+{
+    public class Season
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Shared.Leagues
+{
+    public class TopPlayersStats
+    {
+        public class TopPlayerStats
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Shared.Meta.BattleItems
+{
+    public class BattleItemsGetTopBuildsRequest
+    {
+        public class Response
+        {
+        }
+    }
+}

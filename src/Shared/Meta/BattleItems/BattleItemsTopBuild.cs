@@ -1,0 +1,6 @@
+namespace Shared.Meta.BattleItems
+{
+    public class BattleItemsTopBuild
+    {
+    }
+}

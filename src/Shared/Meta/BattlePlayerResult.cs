@@ -1,0 +1,6 @@
+namespace Shared.Meta
+{
+    public class BattlePlayerResult
+    {
+    }
+}

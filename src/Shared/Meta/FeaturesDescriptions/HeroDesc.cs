@@ -1,0 +1,6 @@
+namespace Shared.Meta.FeaturesDescriptions
+{
+    public class HeroDesc
+    {
+    }
+}

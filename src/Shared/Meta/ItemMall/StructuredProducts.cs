@@ -1,0 +1,6 @@
+namespace Shared.Meta.ItemMall
+{
+    public class StructuredProducts
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shared.Meta.Karma
+{
+    public class SendReportRequest
+    {
+    }
+}

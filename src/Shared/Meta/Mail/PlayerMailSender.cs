@@ -1,0 +1,6 @@
+namespace Shared.Meta.Mail
+{
+    public class PlayerMailSender
+    {
+    }
+}

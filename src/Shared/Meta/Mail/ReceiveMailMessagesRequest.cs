@@ -1,0 +1,9 @@
+namespace Shared.Meta.Mail
+{
+    public class ReceiveMailMessagesRequest
+    {
+        public class Response
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Shared.Meta
+{
+    public class MatchmakerStatData
+    {
+        public class MatchmakerHoarder
+        {
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shared.Meta.Offers
+{
+    public class SpecialOffer
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shared.Meta.Rewards
+{
+    public class HeroExperience
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shared.NeoMeta.Items
+{
+    public class WeaponShardItem
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shared.NeoMeta.StoryMissions
+{
+    public class StoryAct
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shared.Protocol.Artefacts
+{
+    public class HeroRuneSet
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Shared.Protocol
+{
+    public class BattleOverallLoadingProgress
+    {
+        public class BattleProgressPair
+        {
+        }
+    }
+}

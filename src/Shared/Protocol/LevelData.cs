@@ -1,0 +1,6 @@
+namespace Shared.Protocol
+{
+    public class LevelData
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shared.Protocol.Offers
+{
+    public class BuyLimitedOfferInGameRequest
+    {
+    }
+}

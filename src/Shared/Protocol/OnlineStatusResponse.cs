@@ -1,0 +1,9 @@
+namespace Shared.Protocol
+{
+    public class OnlineStatusResponse
+    {
+        public class Entry
+        {
+        }
+    }
+}

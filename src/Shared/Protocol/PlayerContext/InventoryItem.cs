@@ -1,0 +1,6 @@
+namespace Shared.Protocol.PlayerContext
+{
+    public class InventoryItem
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Shared.Protocol
+{
+    public class ProfileKarmaResponse
+    {
+        public class Punishment
+        {
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shared.Protocol.PromoCodes
+{
+    public class ActivatePromoCodeRequest
+    {
+    }
+}

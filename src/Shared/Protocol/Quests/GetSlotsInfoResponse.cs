@@ -1,0 +1,6 @@
+namespace Shared.Protocol.Quests
+{
+    public class GetSlotsInfoResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Shared.Protocol
+{
+    public class RecentPlayed
+    {
+        public class Participant
+        {
+        }
+    }
+}

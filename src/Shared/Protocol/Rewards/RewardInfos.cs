@@ -1,0 +1,6 @@
+namespace Shared.Protocol.Rewards
+{
+    public class RewardInfos
+    {
+    }
+}

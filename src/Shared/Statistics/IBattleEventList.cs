@@ -1,0 +1,6 @@
+namespace Shared.Statistics
+{
+    public interface IBattleEventList
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Transport.Abstractions.Acknowledgers
+{
+    public interface IRawServerAcknowledger<T>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Transport.Abstractions.Factory
+{
+    public interface ITransportProducer
+    {
+    }
+}

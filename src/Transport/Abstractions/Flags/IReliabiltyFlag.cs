@@ -1,0 +1,6 @@
+namespace Transport.Abstractions.Flags
+{
+    public interface IReliabiltyFlag
+    {
+    }
+}

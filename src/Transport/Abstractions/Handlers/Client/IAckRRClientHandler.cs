@@ -1,0 +1,6 @@
+namespace Transport.Abstractions.Handlers.Client
+{
+    public interface IAckRRClientHandler
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Transport.Abstractions.Handlers
+{
+    public class DeliveryId
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Transport.Abstractions.Handlers.Server
+{
+    public interface IServerHandler
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Transport.Abstractions
+{
+    public interface IEndPoint
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Transport
+{
+    public class ByteArraySegment
+    {
+    }
+}

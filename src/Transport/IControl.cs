@@ -1,0 +1,6 @@
+namespace Transport
+{
+    public interface IControl
+    {
+    }
+}

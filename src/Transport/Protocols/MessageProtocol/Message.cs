@@ -1,0 +1,9 @@
+namespace Transport.Protocols.MessageProtocol
+{
+    public class Message
+    {
+        public class Type
+        {
+        }
+    }
+}

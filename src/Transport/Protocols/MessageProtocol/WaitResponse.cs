@@ -1,0 +1,6 @@
+namespace Transport.Protocols.MessageProtocol
+{
+    public class WaitResponse
+    {
+    }
+}

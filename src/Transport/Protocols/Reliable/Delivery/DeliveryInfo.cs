@@ -1,0 +1,6 @@
+namespace Transport.Protocols.Reliable.Delivery
+{
+    public class DeliveryInfo
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace XDebug
+{
+    public class SetEntityProperty
+    {
+    }
+}
