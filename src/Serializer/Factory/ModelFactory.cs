@@ -13,8 +13,7 @@ namespace Serializer.Factory
 
         public static void Append(int id, IModelConstructor constructor)
         {
-            lock (sConstructors)
-                sConstructors[id] = constructor;
+            sConstructors[id] = constructor;
         }
 
         /// <summary>
@@ -23,11 +22,8 @@ namespace Serializer.Factory
         public static object Create(int id)
         {
             IModelConstructor constructor;
-            lock (sConstructors)
-            {
-                if (!sConstructors.TryGetValue(id, out constructor))
-                    throw new KeyNotFoundException("No model type is appended under id " + id + ".");
-            }
+            if (!sConstructors.TryGetValue(id, out constructor))
+                throw new KeyNotFoundException("No model type is appended under id " + id + ".");
 
             return constructor.Create();
         }

@@ -12,14 +12,12 @@ namespace Serializer.Extensions.Pool
 
         public object Create()
         {
-            lock (sFree)
-                return sFree.Count > 0 ? sFree.Pop() : new T();
+            return sFree.Count > 0 ? sFree.Pop() : new T();
         }
 
         public static void Free(T model)
         {
-            lock (sFree)
-                sFree.Push(model);
+            sFree.Push(model);
         }
     }
 }
