@@ -15,12 +15,6 @@ namespace Shared
             mBytes = new byte[16];
         }
 
-        public ByteArray(byte[] bytes)
-        {
-            mBytes = (byte[])bytes.Clone();
-            mCount = bytes.Length;
-        }
-
         public int Count
         {
             get { return mCount; }
