@@ -110,5 +110,19 @@ namespace Tests
             Assert.Same(staticArray, ValuesPool<SlotStaticData>.Allocate(1));
             Assert.Same(removedArray, ValuesPool<short>.Allocate(1));
         }
+
+        [Fact]
+        public void ACloneHoldsItsOwnReferenceToTheSlots()
+        {
+            var source = new AbilitySetDelta { SlotsStaticData = new[] { Slot(3, 30) } };
+            var clone = new AbilitySetDelta();
+            clone.Clone(source);
+
+            source.Clear();
+            Assert.Equal(3, clone.SlotsStaticData[0].Id);
+            clone.Clear();
+            // Freed once, the slot is in the pool once.
+            Assert.NotSame(SlotStaticData.Allocate(), SlotStaticData.Allocate());
+        }
     }
 }

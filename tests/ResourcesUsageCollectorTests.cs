@@ -56,9 +56,9 @@ namespace Tests
         {
             var collector = new ResourcesUsageCollector(null, new Dictionary<short, int>());
 
-            var dependent = collector.DependentResourceUnit(1, 2, 5, true);
-            Assert.Same(dependent, collector.DependentResourceUnit(1, 2, 7, true));
-            Assert.NotSame(collector.DependentResourceUnit(1, 2, 5, false), collector.DependentResourceUnit(1, 2, 7, false));
+            var dependent = collector.DependentResourceUnit(1, 2, 5, false);
+            Assert.Same(dependent, collector.DependentResourceUnit(1, 2, 7, false));
+            Assert.NotSame(collector.DependentResourceUnit(1, 2, 5, true), collector.DependentResourceUnit(1, 2, 7, true));
             dependent.AcquireBy();
             Assert.Equal(new[] { Acquirer(1) }, Peaks(dependent).Keys);
 

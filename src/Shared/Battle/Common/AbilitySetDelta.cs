@@ -15,6 +15,10 @@ namespace Shared.Battle.Common
 		{
 			Clear();
 			CopyArray(ref SlotsStaticData, from.SlotsStaticData);
+			// The clone holds its own reference to each slot, as ClearSaticData frees each one.
+			if (SlotsStaticData != null)
+				foreach (var data in SlotsStaticData)
+					data.AddRef();
 			CopyArray(ref StateData, from.StateData);
 			CopyArray(ref RemovedSlots, from.RemovedSlots);
 		}

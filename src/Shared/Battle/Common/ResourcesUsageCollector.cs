@@ -282,9 +282,9 @@ namespace Shared.Battle.Common {
 
 		public IDependentUnitResource DependentResourceUnit(short ownerId, short unitId, short skinId, Boolean isSkinDependent)
 		{
-			// With the flag set the skin is dropped, so calls that differ only by skin share one
+			// With the flag clear the skin is dropped, so calls that differ only by skin share one
 			// entry.
-			if (isSkinDependent) {
+			if (!isSkinDependent) {
 				skinId = 0;
 			}
 
