@@ -39,7 +39,7 @@ namespace Shared.Battle.Common {
 			IResourceRef AcquireBy(Int16 casterId);
 		}
 
-		private readonly ResourceUsageStatistics.IDescriptionsProvider mDescriptionses;
+		private readonly ResourceUsageStatistics.IDescriptionsProvider mDescriptions;
 		private readonly Dictionary<Int32, UnitResource> mUnitResources = new Dictionary<Int32, UnitResource>();
 		private readonly Dictionary<UInt16, UnskinnableFxResource> mUnskinnableResources = new Dictionary<UInt16, UnskinnableFxResource>();
 		private readonly Dictionary<StringPair, SkinnableFxResource> mSkinnableResources = new Dictionary<StringPair, SkinnableFxResource>(StringPair.Comparer);
@@ -255,11 +255,11 @@ namespace Shared.Battle.Common {
 
 		public ResourcesUsageCollector(ResourceUsageStatistics.IDescriptionsProvider descriptions, Dictionary<short, int> presentHeroes)
 		{
-			mDescriptionses = descriptions;
+			mDescriptions = descriptions;
 			mPresentHeroes = presentHeroes;
 		}
 
-		public ResourceUsageStatistics.IDescriptionsProvider Descriptions { get { return mDescriptionses; } }
+		public ResourceUsageStatistics.IDescriptionsProvider Descriptions { get { return mDescriptions; } }
 		private readonly Dictionary<short, int> mPresentHeroes;
 		public IDictionary<short, int> PresentHeroes { get { return mPresentHeroes; } }
 
