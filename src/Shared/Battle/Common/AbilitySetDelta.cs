@@ -96,27 +96,27 @@ namespace Shared.Battle.Common
 				}
 			}
 
-			List<SlotStaticData> tempArray = null;
+			List<SlotStaticData> addedSlots = null;
 			for (int i = 0; i < newCount; i++)
 			{
 				var staticData = SlotsStaticData[i];
 				if (!IsSlotDataFound(staticData.Id, oldData, oldCount))
 				{
-					if (tempArray == null)
-						tempArray = Lists<SlotStaticData>.Allocate();
+					if (addedSlots == null)
+						addedSlots = Lists<SlotStaticData>.Allocate();
 
 					// AddRef keeps the added items alive when ClearSaticData frees every element
 					// of the full array below.
 					staticData.AddRef();
-					tempArray.Add(staticData);
+					addedSlots.Add(staticData);
 				}
 			}
 
 			ClearSaticData();
-			if (tempArray != null)
+			if (addedSlots != null)
 			{
-				SlotsStaticData = ValuesPool<SlotStaticData>.Allocate(tempArray);
-				Lists<SlotStaticData>.Free(ref tempArray);
+				SlotsStaticData = ValuesPool<SlotStaticData>.Allocate(addedSlots);
+				Lists<SlotStaticData>.Free(ref addedSlots);
 			}
 		}
 
@@ -140,8 +140,8 @@ namespace Shared.Battle.Common
 
 			byte temp = 0;
 			serializer.Add(ref temp);
-			bool hasState = (temp & 1) != 0;
-			if (!hasState)
+			bool hasStaticOrRemoved = (temp & 1) != 0;
+			if (!hasStaticOrRemoved)
 			{
 				stateCount = (byte)(temp >> 1);
 			}
@@ -168,8 +168,8 @@ namespace Shared.Battle.Common
 			byte staticCount = (byte)(SlotsStaticData != null? SlotsStaticData.Length : 0);
 			byte stateCount = (byte)(StateData != null? StateData.Length : 0);
 			byte removedCount = (byte)(RemovedSlots != null?RemovedSlots.Length : 0);
-			bool hasState = staticCount > 0 || removedCount > 0;
-			if (hasState)
+			bool hasStaticOrRemoved = staticCount > 0 || removedCount > 0;
+			if (hasStaticOrRemoved)
 			{
 				// Bit 0 set marks the two-byte header. It holds three 5-bit counts: state in bits
 				// 1-5, static in bits 6-10, removed in bits 11-15. For example, 2 states, 1 static
