@@ -5,10 +5,9 @@ namespace Serializer.Extensions {
             if (serializer.isReader) {
                 byte data = 0;
                 serializer.Add(ref data);
-                int teamPlayerIds = data;
                 // The high nibble is the team and the low nibble is the seat. For example, byte
                 // 0x23 gives team 2, seat 3.
-                playerRole.FromRawData(teamPlayerIds >> 4, teamPlayerIds & 0x0f);
+                playerRole.FromRawData(data >> 4, data & 0x0f);
             } else {
                 // Each id must fit in 4 bits (0 to 15), or it spills into the other nibble.
                 DBG.Diagnostics.Assert(playerRole.TeamId < 16 && playerRole.PlayerIdInTeam < 16);
